@@ -1,7 +1,7 @@
 /*
  * Button that plays a click clip and shows image2 when pressed, then restores image1 and loads the
  * scene at build index count on MouseUp. Update casts a ray from cam and sends MouseDown on a left
- * press and MouseUp on a right press, so the level loads only after a right click.
+ * press and MouseUp on the left button's release, so the level loads when the button is let go.
  */
 using UnityEngine;
 
@@ -44,7 +44,7 @@ public class nextlevel_script : MonoBehaviour
 				hit.collider.SendMessage("MouseDown",SendMessageOptions.DontRequireReceiver);
 			}
 		}
-		if (Input.GetMouseButtonDown(1)) {
+		if (Input.GetMouseButtonUp(0)) {
 			Ray ray = cam.GetComponent<Camera>().camera.ScreenPointToRay(Input.mousePosition);
 			RaycastHit hit;
 			if(Physics.Raycast(ray,out hit,1000))
