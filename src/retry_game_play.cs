@@ -1,7 +1,7 @@
 /*
  * Retry button whose MouseDown plays the click clip, shows image2 and loads the scene at build
- * index count. Update only handles left presses: both branches cast a ray from cam and send
- * MouseUp, which switches back to image1, to the collider they hit.
+ * index count. Update only handles left presses: both branches cast a ray from cam, the first
+ * sends MouseDown and the second MouseUp, which switches back to image1, to the collider they hit.
  */
 using UnityEngine;
 
@@ -39,7 +39,7 @@ public class retry_game_play : MonoBehaviour {
 			RaycastHit hit;
 			if(Physics.Raycast(ray,out hit,1000))
 			{
-				hit.collider.SendMessage("MouseUp",SendMessageOptions.DontRequireReceiver);
+				hit.collider.SendMessage("MouseDown",SendMessageOptions.DontRequireReceiver);
 			}
 		}
 		if (Input.GetMouseButtonDown(0)) {
