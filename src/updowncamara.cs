@@ -1,8 +1,8 @@
 /*
  * Raises or lowers a camera in 0.5-unit steps when a button named upbutton or downbutton is
  * pressed, and swaps that button's texture on press and release. Update casts a ray from
- * Camera.main under the mouse and sends MouseDown on a left press, or MouseUp on a left release,
- * to the collider it hits.
+ * Camera.main under the mouse and sends MouseUp on a left release to the collider it hits, and
+ * MouseDown on a left press only to its own button, so a press steps the camera once.
  */
 using UnityEngine;
 
@@ -49,7 +49,7 @@ public class updowncamara : MonoBehaviour {
 		if (Input.GetMouseButtonDown(0)) {
 			ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 			RaycastHit hit;
-			if(Physics.Raycast(ray,out hit,1000))
+			if(Physics.Raycast(ray,out hit,1000) && hit.collider.name==this.collider.name)
 			{
 				hit.collider.SendMessage("MouseDown",SendMessageOptions.DontRequireReceiver);
 			}

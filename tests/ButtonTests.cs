@@ -142,10 +142,10 @@ public class ButtonTests {
 		Assert.Equal(1, audio1.volume);
 	}
 
-	// Both buttons' scripts send each press on, so one click is two steps of 0.5; the limit is
-	// checked before each step.
+	// Both buttons carry the script, yet one click is one step of 0.5; the limit is checked before
+	// each step.
 	[Fact]
-	public void CameraButtonsStepWithinTheirLimits () {
+	public void CameraButtonsStepOncePerClickWithinTheirLimits () {
 		Camera cam = Scene.Start();
 		GameObject rig = new GameObject("rig");
 		rig.transform.position = new Vector3(0, 24.3f, 0);
@@ -157,12 +157,13 @@ public class ButtonTests {
 		Scene.Press();
 		Assert.Equal("image2", Scene.Image(up));
 		Assert.False(moveCamara.controlcam);
-		Assert.Equal(25.3f, rig.transform.position.y, 3);
+		Assert.Equal(24.8f, rig.transform.position.y, 3);
 		Scene.Release();
 		Assert.Equal("image1", Scene.Image(up));
 		Scene.Press();
+		Scene.Press();
 		Assert.Equal(25.3f, rig.transform.position.y, 3);
-		rig.transform.position = new Vector3(0, 1.8f, 0);
+		rig.transform.position = new Vector3(0, 1.3f, 0);
 		Scenes.Point("downbutton");
 		Scene.Press();
 		Scene.Press();
