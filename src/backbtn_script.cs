@@ -34,7 +34,7 @@ public class backbtn_script : MonoBehaviour {
 	}
 	void Update () {
 		if (Input.GetMouseButtonDown(0)) {
-			ray = cam.GetComponent<Camera>().camera.ScreenPointToRay(Input.mousePosition);
+			ray = cam.ScreenPointToRay(Input.mousePosition);
 			RaycastHit hit;
 			if(Physics.Raycast(ray,out hit,1000))
 			{
@@ -42,7 +42,7 @@ public class backbtn_script : MonoBehaviour {
 			}
 		}
 		if (Input.GetMouseButtonDown(1)) {
-			ray1 = cam.GetComponent<Camera>().camera.ScreenPointToRay(Input.mousePosition);
+			ray1 = cam.ScreenPointToRay(Input.mousePosition);
 			
 			RaycastHit hit;
 			if(Physics.Raycast(ray1,out hit,1000))

@@ -37,7 +37,7 @@ public class nextlevel_script : MonoBehaviour
 		
 	void Update () {
 		if (Input.GetMouseButtonDown(0)) {
-			Ray ray = cam.GetComponent<Camera>().camera.ScreenPointToRay(Input.mousePosition);
+			Ray ray = cam.ScreenPointToRay(Input.mousePosition);
 			RaycastHit hit;
 			if(Physics.Raycast(ray,out hit,1000))
 			{
@@ -45,7 +45,7 @@ public class nextlevel_script : MonoBehaviour
 			}
 		}
 		if (Input.GetMouseButtonUp(0)) {
-			Ray ray = cam.GetComponent<Camera>().camera.ScreenPointToRay(Input.mousePosition);
+			Ray ray = cam.ScreenPointToRay(Input.mousePosition);
 			RaycastHit hit;
 			if(Physics.Raycast(ray,out hit,1000))
 			{

@@ -26,7 +26,7 @@ public class pausebtn_script : MonoBehaviour
 	}
 	void Update () {
 		if (Input.GetMouseButtonDown(0)) {
-			ray = cam.GetComponent<Camera>().camera.ScreenPointToRay(Input.mousePosition);
+			ray = cam.ScreenPointToRay(Input.mousePosition);
 			RaycastHit hit;
 			if(Physics.Raycast(ray,out hit,1000))
 				if(hit.collider.name=="pause_btns")

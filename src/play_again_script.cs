@@ -36,7 +36,7 @@ public class play_again_script : MonoBehaviour
 	}
 	void Update () {
 		if (Input.GetMouseButtonDown(0)) {
-			Ray ray = cam.GetComponent<Camera>().camera.ScreenPointToRay(Input.mousePosition);
+			Ray ray = cam.ScreenPointToRay(Input.mousePosition);
 			RaycastHit hit;
 			if(Physics.Raycast(ray,out hit,1000))
 			{
@@ -44,7 +44,7 @@ public class play_again_script : MonoBehaviour
 			}
 		}
 		if (Input.GetMouseButtonDown(1)) {
-			Ray ray = cam.GetComponent<Camera>().camera.ScreenPointToRay(Input.mousePosition);
+			Ray ray = cam.ScreenPointToRay(Input.mousePosition);
 			RaycastHit hit;
 			if(Physics.Raycast(ray,out hit,1000))
 			{

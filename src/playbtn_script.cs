@@ -31,7 +31,7 @@ public class playbtn_script : MonoBehaviour {
 	}
 	void Update () {
 		if (Input.GetMouseButtonDown(0)) {
-			ray = cam.GetComponent<Camera>().camera.ScreenPointToRay(Input.mousePosition);
+			ray = cam.ScreenPointToRay(Input.mousePosition);
 			RaycastHit hit;
 			if(Physics.Raycast(ray,out hit,1000))
 			{
@@ -39,7 +39,7 @@ public class playbtn_script : MonoBehaviour {
 			}
 		}
 		if (Input.GetMouseButtonDown(1)) {
-			ray1 = cam.GetComponent<Camera>().camera.ScreenPointToRay(Input.mousePosition);
+			ray1 = cam.ScreenPointToRay(Input.mousePosition);
 			
 			RaycastHit hit;
 			if(Physics.Raycast(ray1,out hit,1000))

@@ -35,7 +35,7 @@ public class retry_game_play : MonoBehaviour {
 	}
 	void Update () {
 		if (Input.GetMouseButtonDown(0)) {
-			Ray ray = cam.GetComponent<Camera>().camera.ScreenPointToRay(Input.mousePosition);
+			Ray ray = cam.ScreenPointToRay(Input.mousePosition);
 			RaycastHit hit;
 			if(Physics.Raycast(ray,out hit,1000))
 			{
@@ -43,7 +43,7 @@ public class retry_game_play : MonoBehaviour {
 			}
 		}
 		if (Input.GetMouseButtonDown(0)) {
-			ray1 = cam.GetComponent<Camera>().camera.ScreenPointToRay(Input.mousePosition);
+			ray1 = cam.ScreenPointToRay(Input.mousePosition);
 			
 			RaycastHit hit;
 			if(Physics.Raycast(ray1,out hit,1000))
