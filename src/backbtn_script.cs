@@ -21,10 +21,10 @@ public class backbtn_script : MonoBehaviour {
 	}
 	void MouseDown(){
 
-		maincemera.GetComponent<AudioSource>().audio.clip=btnsound;
-		maincemera.GetComponent<AudioSource>().audio.Play();
-		sidecamera.GetComponent<AudioSource>().audio.clip=btnsound;
-		sidecamera.GetComponent<AudioSource>().audio.Play();
+		maincemera.GetComponent<AudioSource>().clip=btnsound;
+		maincemera.GetComponent<AudioSource>().Play();
+		sidecamera.GetComponent<AudioSource>().clip=btnsound;
+		sidecamera.GetComponent<AudioSource>().Play();
 		GetComponent<Renderer>().material.mainTexture = image2;
 		Application.LoadLevel(count);
 	}

@@ -224,8 +224,8 @@ public class level_select : MonoBehaviour {
 	}
 	void MouseDown()
 	{
-	main_camera.GetComponent<AudioSource>().audio.clip = button_click_1;
-		main_camera.GetComponent<AudioSource>().audio.Play();
+	main_camera.GetComponent<AudioSource>().clip = button_click_1;
+		main_camera.GetComponent<AudioSource>().Play();
 		LoadingScreen.SetActive(true);
 	}
 	void  MouseUp(){

@@ -23,8 +23,8 @@ public class nextlevel_script : MonoBehaviour
 	void MouseDown()
 	{
 		
-		maincemera.GetComponent<AudioSource>().audio.clip=btnsound;
-		maincemera.GetComponent<AudioSource>().audio.Play();
+		maincemera.GetComponent<AudioSource>().clip=btnsound;
+		maincemera.GetComponent<AudioSource>().Play();
 		GetComponent<Renderer>().material.mainTexture = image2;
 	}
 	void MouseUp()

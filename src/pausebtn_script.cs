@@ -34,10 +34,10 @@ public class pausebtn_script : MonoBehaviour
 				// With timeScale at 0, physics steps and scaled time stop, but Update still runs,
 				// so a resume button can still react to clicks.
 				Time.timeScale=0;
-				maincemera.GetComponent<AudioSource>().audio.clip=btnsound;
-				maincemera.GetComponent<AudioSource>().audio.Play();
-				sidecamera.GetComponent<AudioSource>().audio.clip=btnsound;
-				sidecamera.GetComponent<AudioSource>().audio.Play();
+				maincemera.GetComponent<AudioSource>().clip=btnsound;
+				maincemera.GetComponent<AudioSource>().Play();
+				sidecamera.GetComponent<AudioSource>().clip=btnsound;
+				sidecamera.GetComponent<AudioSource>().Play();
 					pausepage.SetActive(true);
 					pause_btn.SetActive(false);
 				}

@@ -22,8 +22,8 @@ public class play_again_script : MonoBehaviour
 	void MouseDown()
 	{
 		
-		maincemera.GetComponent<AudioSource>().audio.clip=btnsound;
-		maincemera.GetComponent<AudioSource>().audio.Play();
+		maincemera.GetComponent<AudioSource>().clip=btnsound;
+		maincemera.GetComponent<AudioSource>().Play();
 		GetComponent<Renderer>().material.mainTexture = image2;
 		// The load is issued in the same call as the texture swap, so it does not wait for the
 		// button to be released.

@@ -20,8 +20,8 @@ public class playbtn_script : MonoBehaviour {
 	}
 	//play button functioning
 	void MouseDown(){
-		maincemera.GetComponent<AudioSource>().audio.clip=btnsound;
-		maincemera.GetComponent<AudioSource>().audio.Play();
+		maincemera.GetComponent<AudioSource>().clip=btnsound;
+		maincemera.GetComponent<AudioSource>().Play();
 		GetComponent<Renderer>().material.mainTexture = image2;
 		Application.LoadLevel(count);
 	}

@@ -23,10 +23,10 @@ public class resume_script : MonoBehaviour
 		sidecamera=maincamera=GameObject.Find ("Main Camera");
 	}
 	void MouseDown(){
-		maincamera.GetComponent<AudioSource>().audio.clip=btnsound;
-		maincamera.GetComponent<AudioSource>().audio.Play();
-		sidecamera.GetComponent<AudioSource>().audio.clip=btnsound;
-		sidecamera.GetComponent<AudioSource>().audio.Play();
+		maincamera.GetComponent<AudioSource>().clip=btnsound;
+		maincamera.GetComponent<AudioSource>().Play();
+		sidecamera.GetComponent<AudioSource>().clip=btnsound;
+		sidecamera.GetComponent<AudioSource>().Play();
 		// Restoring the global timeScale to 1 restarts the physics and scaled time that
 		// pausebtn_script stopped.
 		Time.timeScale=1;

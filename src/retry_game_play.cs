@@ -20,10 +20,10 @@ public class retry_game_play : MonoBehaviour {
 		sidecamera=maincemera=GameObject.Find ("Main Camera");
 	}
 	void MouseDown(){
-		maincemera.GetComponent<AudioSource>().audio.clip=btnsound;
-		maincemera.GetComponent<AudioSource>().audio.Play();
-		sidecamera.GetComponent<AudioSource>().audio.clip=btnsound;
-		sidecamera.GetComponent<AudioSource>().audio.Play();
+		maincemera.GetComponent<AudioSource>().clip=btnsound;
+		maincemera.GetComponent<AudioSource>().Play();
+		sidecamera.GetComponent<AudioSource>().clip=btnsound;
+		sidecamera.GetComponent<AudioSource>().Play();
 		GetComponent<Renderer>().material.mainTexture = image2;
 		Application.LoadLevel(count);
 	}
