@@ -114,12 +114,12 @@ public class Lock_store : MonoBehaviour {
     /// Shared handle to the component. It is null until some instance's Awake has run, and if
     /// several instances exist, the one whose Awake ran last is kept.
     /// </summary>
-    public static Lock_store lockscorezz_scripts;
+    public static Lock_store lockstore_script;
     /// <summary>
     /// Awake runs before any Start, so readers that wait until Start or later find the field set. A
     /// reader in another object's Awake may run first and see null.
     /// </summary>
     void Awake () {
-        lockscorezz_scripts = this;	
+        lockstore_script = this;	
     }
 }
